@@ -26,7 +26,7 @@ namespace RainFal_SPI
                     customCulture.NumberFormat.NumberGroupSeparator = ".";
                     // Parsing only tests the text; any value outside the int range, decimal point
                     // or letter throws and cancels the change.
-                    int val = int.Parse(text, customCulture);
+                    int.Parse(text, customCulture);
                     
                 }
             }
